@@ -1,0 +1,6 @@
+namespace DALTAVEX
+{
+    using System.Runtime.InteropServices;
+
+    public delegate void _DAcadDocumentEvents_EndPlotEventHandler([MarshalAs(UnmanagedType.BStr)] string DrawingName);
+}

@@ -1,0 +1,4 @@
+namespace DALTAVEX
+{
+    public delegate void _DAcadDocumentEvents_LispCancelledEventHandler();
+}

@@ -1,0 +1,12 @@
+namespace DALTAVEX
+{
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+    [HostType("DALTAVEX, DALTAVEX.__MIDL___MIDL_itf_FxApplication_0001_0066_0032")]
+    public enum __MIDL___MIDL_itf_FxApplication_0001_0066_0032
+    {
+        acZoomScaledAbsolute,
+        acZoomScaledRelative,
+        acZoomScaledRelativePSpace,
+    }
+}

@@ -1,0 +1,13 @@
+namespace DALTAVEX
+{
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+    [HostType("DALTAVEX, DALTAVEX.__MIDL___MIDL_itf_FxApplication_0001_0066_0041")]
+    public enum __MIDL___MIDL_itf_FxApplication_0001_0066_0041
+    {
+        acToolbarButton,
+        acToolbarSeparator,
+        acToolbarControl,
+        acToolbarFlyout,
+    }
+}

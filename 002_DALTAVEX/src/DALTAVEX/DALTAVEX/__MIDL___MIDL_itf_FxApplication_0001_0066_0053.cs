@@ -1,0 +1,15 @@
+namespace DALTAVEX
+{
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+    [HostType("DALTAVEX, DALTAVEX.__MIDL___MIDL_itf_FxApplication_0001_0066_0053")]
+    public enum __MIDL___MIDL_itf_FxApplication_0001_0066_0053
+    {
+        acDimLScientific = 1,
+        acDimLDecimal,
+        acDimLEngineering,
+        acDimLArchitectural,
+        acDimLFractional,
+        acDimLWindowsDesktop,
+    }
+}

@@ -1,0 +1,14 @@
+namespace DALTAVEX
+{
+    using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+    [HostType("DALTAVEX, DALTAVEX.__MIDL___MIDL_itf_FxApplication_0001_0066_0059")]
+    public enum __MIDL___MIDL_itf_FxApplication_0001_0066_0059
+    {
+        acHorzCentered,
+        acFirstExtensionLine,
+        acSecondExtensionLine,
+        acOverFirstExtension,
+        acOverSecondExtension,
+    }
+}
