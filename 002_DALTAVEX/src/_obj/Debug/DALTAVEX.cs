@@ -108,7 +108,7 @@ namespace DALTAVEX
    public interface IVstaIntegration
    {
       [HostMember("Load", BindingFlags=BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod)]
-      void Load([MarshalAs(UnmanagedType.Interface)] IAcadApplication pApplication, [MarshalAs(UnmanagedType.BStr)] string hostId);
+      void Load([MarshalAs(UnmanagedType.Interface)] AcadApplication pApplication, [MarshalAs(UnmanagedType.BStr)] string hostId);
       [HostMember("Unload", BindingFlags=BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod)]
       void Unload();
 

@@ -9,7 +9,6 @@ using System.ComponentModel.Design;
 using FxHost;
 
 using Microsoft.VisualStudio.Tools.Applications;
-using Microsoft.VisualStudio.Tools.Applications.Events;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Microsoft.Win32;
 

@@ -10,7 +10,6 @@ using System.IO;
 using FxHost;
 
 using Microsoft.VisualStudio.Tools.Applications;
-using Microsoft.VisualStudio.Tools.Applications.Events;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Microsoft.Win32;
 
