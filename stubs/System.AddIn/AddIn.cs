@@ -33,11 +33,7 @@ namespace System.AddIn.Hosting
         public static Collection<AddInToken> FindAddIn(Type hostViewOfAddIn, string pipelineRootFolderPath, string addInFilePath, string addInTypeName)
         {
             Collection<AddInToken> tokens = new Collection<AddInToken>();
-            byte[] symbols = null;
-            string pdb = Path.ChangeExtension(addInFilePath, ".pdb");
-            if (File.Exists(pdb))
-                symbols = File.ReadAllBytes(pdb);
-            Assembly assembly = Assembly.Load(File.ReadAllBytes(addInFilePath), symbols);
+            Assembly assembly = Assembly.Load(File.ReadAllBytes(addInFilePath));
             Type type = assembly.GetType(addInTypeName, false);
             if (type == null || type.IsAbstract)
                 return tokens;

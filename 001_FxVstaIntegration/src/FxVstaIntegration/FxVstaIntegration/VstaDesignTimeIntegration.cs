@@ -493,7 +493,7 @@ namespace FxVstaIntegration
 		#region Private Static Fields
 		private static readonly string MacroProjectFilePath =
 			Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-			string.Format("{0}\\Macros\\{1}.csproj", FxIntegration.hostAppName, FxIntegration.hostAppMacros));
+			string.Format("{0}\\Macros\\{1}.csproj", FxIntegration.hostAppName, FxIntegration.hostAppMacros).Replace('\\', System.IO.Path.DirectorySeparatorChar));
 		#endregion
 
 		#region Private Fields

@@ -165,12 +165,12 @@ namespace FxVstaIntegration
 
         internal static readonly string MacroAddInPath = System.IO.Path.Combine(
             System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal),
-            string.Format("{0}\\MacroAddIns\\{1}.dll", FxIntegration.hostAppName, FxIntegration.hostAppMacros));
+            string.Format("{0}\\MacroAddIns\\{1}.dll", FxIntegration.hostAppName, FxIntegration.hostAppMacros).Replace('\\', System.IO.Path.DirectorySeparatorChar));
         private static readonly string MacrosStartUpClass = string.Format("{0}.AppAddIn", FxIntegration.hostAppMacros);
 
         private static readonly string AppLevelAddInPath = System.IO.Path.Combine(
             System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal),
-            string.Format("{0}\\AppAddIns", FxIntegration.hostAppName));
+            string.Format("{0}\\AppAddIns", FxIntegration.hostAppName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
         private AcadApplication application;
         private IServiceProvider serviceProvider;

@@ -1,0 +1,64 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.IO;
+using DALTAVEX;
+using FxApplication;
+using Microsoft.CSharp;
+using VstaIde;
+
+namespace FxVstaIntegration.Tests
+{
+    /// <summary>
+    /// The host stand-in's part, as its Main plays it: registered, the integration set up and loaded with the
+    /// host's application object. Records the commands the host runs. Dispose unloads.
+    /// </summary>
+    internal sealed class TestHost : IDisposable
+    {
+        public static readonly string Home = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Program.HostId);
+        public readonly FxVstaIntegrationImpl Integration = new FxVstaIntegrationImpl();
+        public readonly HostApplication Application = new HostApplication();
+        public readonly List<string> Commands = new List<string>();
+
+        public TestHost(bool fresh = true)
+        {
+            if (fresh && Directory.Exists(Home))
+                Directory.Delete(Home, true);
+            Program.Register();
+            Integration.SetContext(Program.HostId, "Fx", typeof(Program).Assembly.Location);
+            Integration.SetupHost(0);
+            Application.BeginCommand += Commands.Add;
+        }
+
+        public TestHost Load()
+        {
+            Integration.Load((AcadApplication)ComProxy.Wrap(Application), Program.HostId);
+            return this;
+        }
+
+        public EnvDTE.DTE Ide
+        {
+            get { return (EnvDTE.DTE)typeof(VstaDesignTimeIntegration).GetField("dte", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(FxIntegration.VstaDesignTimeIntegration); }
+        }
+
+        public void Dispose()
+        {
+            Integration.Unload();
+        }
+
+        /// <summary>Compiles an app-level add-in where the integration looks for it: AppAddIns/Name/Name.dll.</summary>
+        public static void CompileAppLevelAddIn(string name, string body)
+        {
+            string folder = Path.Combine(Home, "AppAddIns", name);
+            Directory.CreateDirectory(folder);
+            CompilerParameters parameters = new CompilerParameters { OutputAssembly = Path.Combine(folder, name + ".dll") };
+            parameters.ReferencedAssemblies.Add(typeof(AcadApplicationEntryPoint).Assembly.Location);
+            parameters.ReferencedAssemblies.Add(typeof(Microsoft.VisualStudio.Tools.Applications.Runtime.IEntryPoint).Assembly.Location);
+            parameters.ReferencedAssemblies.Add(typeof(System.AddIn.Pipeline.AddInBaseAttribute).Assembly.Location);
+            string code = "namespace " + name + " { public class AppAddIn : DALTAVEX.AcadApplicationEntryPoint { " + body + " } }";
+            CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, code);
+            if (results.Errors.HasErrors)
+                throw new InvalidOperationException(results.Errors[0].ToString());
+        }
+    }
+}
