@@ -46,6 +46,26 @@ namespace FxVstaIntegration.Tests
             Integration.Unload();
         }
 
+        /// <summary>Starts the host stand-in on a command script, as its Main does once registered; returns what it printed.</summary>
+        public static string[] RunHost(string script, bool fresh = false)
+        {
+            if (fresh && Directory.Exists(Home))
+                Directory.Delete(Home, true);
+            Program.Register();
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                Program.Run(new StringReader(script));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
         /// <summary>Compiles an app-level add-in where the integration looks for it: AppAddIns/Name/Name.dll.</summary>
         public static void CompileAppLevelAddIn(string name, string body)
         {

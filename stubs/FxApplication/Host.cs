@@ -98,6 +98,12 @@ namespace FxApplication
         {
             if (Array.IndexOf(args, "/noregister") < 0)
                 Register();
+            return Run(Console.In);
+        }
+
+        /// <summary>Sets the integration up and loads it, then runs the command line until QUIT or the end of input.</summary>
+        public static int Run(TextReader input)
+        {
             FxVstaIntegration.FxVstaIntegrationImpl integration = new FxVstaIntegration.FxVstaIntegrationImpl();
             integration.SetContext(HostId, "Fx", typeof(Program).Assembly.Location);
             try
@@ -115,7 +121,7 @@ namespace FxApplication
 
             bool recording = false;
             string line;
-            while ((line = Console.ReadLine()) != null && line.Trim().ToUpperInvariant() != "QUIT")
+            while ((line = input.ReadLine()) != null && line.Trim().ToUpperInvariant() != "QUIT")
             {
                 line = line.Trim();
                 string[] words = line.Split(new[] { ' ' }, 2);

@@ -13,6 +13,8 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using EnvDTE;
 using EnvDTE80;
+using Microsoft.CodeAnalysis.CSharp;
+using Microsoft.CodeAnalysis.CSharp.Syntax;
 using Microsoft.CSharp;
 using Microsoft.VisualStudio.Tools.Applications.DesignTime;
 using Microsoft.VisualStudio.Tools.Applications.DesignTime.Interop;
@@ -254,6 +256,11 @@ namespace VstaIde
             get { return ide; }
         }
 
+        public IdeProjectItems ProjectItems
+        {
+            get { return new IdeProjectItems(this); }
+        }
+
         public IdeProperties Properties
         {
             get { return new IdeProperties(this); }
@@ -434,9 +441,19 @@ namespace VstaIde
             get { return (string)item.Attribute("Identifier"); }
         }
 
+        /// <summary>Writes the method with CodeDom into the host item's class, before its closing brace.</summary>
         public void AddMethod(System.CodeDom.CodeMemberMethod method)
         {
-            throw new NotImplementedException();
+            string text = File.ReadAllText(CodeFilePath);
+            ClassDeclarationSyntax hostClass = CSharpSyntaxTree.ParseText(text).GetRoot().DescendantNodes()
+                .OfType<ClassDeclarationSyntax>().First(c => c.Identifier.Text == Identifier);
+            int closingLine = text.LastIndexOf('\n', hostClass.CloseBraceToken.SpanStart) + 1;
+            string indent = text.Substring(closingLine, hostClass.CloseBraceToken.SpanStart - closingLine) + "    ";
+            StringWriter member = new StringWriter();
+            using (CSharpCodeProvider provider = new CSharpCodeProvider())
+                provider.GenerateCodeFromMember(method, member, new CodeGeneratorOptions { BracingStyle = "C" });
+            string[] lines = member.ToString().Trim('\r', '\n').Split('\n');
+            File.WriteAllText(CodeFilePath, text.Insert(closingLine, string.Concat(lines.Select(l => (l.Trim().Length > 0 ? indent + l.TrimEnd('\r') : "") + "\n"))));
         }
     }
 
