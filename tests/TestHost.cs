@@ -2,6 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using DALTAVEX;
 using FxApplication;
 using Microsoft.CSharp;
@@ -38,7 +42,46 @@ namespace FxVstaIntegration.Tests
 
         public EnvDTE.DTE Ide
         {
-            get { return (EnvDTE.DTE)typeof(VstaDesignTimeIntegration).GetField("dte", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(FxIntegration.VstaDesignTimeIntegration); }
+            get { return (EnvDTE.DTE)typeof(VstaDesignTimeIntegration).GetField("dte", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FxIntegration.VstaDesignTimeIntegration); }
+        }
+
+        /// <summary>Records a macro of the commands, as the host does between VSTARECORD and VSTASTOP.</summary>
+        public void Record(params string[] commands)
+        {
+            Integration.StartMacroRecording(Integration.GenerateNewMacroName());
+            Integration.EmitCommands(commands);
+            Integration.StopMacroRecording();
+        }
+
+        /// <summary>Runs the action, closing the message boxes it shows, as a user would; returns the last one's text.</summary>
+        public static string ClosingMessageBoxes(Action action)
+        {
+            string text = null;
+            bool done = false;
+            FieldInfo message = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Thread closer = new Thread(() =>
+            {
+                while (!done)
+                {
+                    foreach (Form box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(form => form.GetType() == message.DeclaringType).ToArray())
+                    {
+                        text = (string)message.GetValue(box);
+                        box.BeginInvoke(new Action(box.Close));
+                    }
+                    Thread.Sleep(50);
+                }
+            });
+            closer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                done = true;
+                closer.Join();
+            }
+            return text;
         }
 
         public void Dispose()

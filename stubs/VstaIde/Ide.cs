@@ -457,10 +457,15 @@ namespace VstaIde
         }
     }
 
+    /// <summary>
+    /// The debugger: Go starts the host's add-in process through the debug host that the project's debug info names
+    /// and debugs it; Stop tells the debug host and returns to design mode.
+    /// </summary>
     [StandsFor(typeof(Debugger))]
     public sealed class IdeDebugger
     {
         private readonly Ide ide;
+        private IExternalDebugHost debugHost;
 
         internal IdeDebugger(Ide ide)
         {
@@ -470,8 +475,26 @@ namespace VstaIde
 
         public IdeProcesses DebuggedProcesses { get; private set; }
 
+        public void Go(bool WaitForBreakOrEnd)
+        {
+            debugHost = ide.Solution.OpenProjects
+                .Select(project => ((HostAdapter)project.get_Extender("VSTAHostAdapter2007")).DebugCommandLine)
+                .Select(commandLine => Regex.Match(commandLine ?? "", "/vstaHostDebugUri:\"([^\"]*)\"").Groups[1].Value)
+                .Select(ExternalDebugging.Find).FirstOrDefault(host => host != null);
+            if (debugHost == null)
+                throw new InvalidOperationException("No debug host is registered for the project.");
+            int processId = debugHost.OnBeforeDebugStarting();
+            if (!DebuggedProcesses.Ids.Contains(processId))
+                DebuggedProcesses.Ids.Add(processId);
+            debugHost.OnDebugStarting();
+        }
+
         public void Stop(bool WaitForDesignMode)
         {
+            if (debugHost != null)
+                debugHost.OnDebugStopping();
+            DebuggedProcesses.Ids.Clear();
+            debugHost = null;
         }
     }
 
