@@ -68,9 +68,9 @@ namespace FxVstaIntegration.Tests
         {
             using (TestHost host = Debugging())
             {
-                string shown = TestHost.ClosingMessageBoxes(() => host.Ide.Debugger.Go(false));
+                string[] printed = TestHost.Printed(() => host.Ide.Debugger.Go(false));
 
-                Assert.Equal("Cannot start multiple debug sessions.", shown);
+                Assert.Equal(new[] { "Message: Cannot start multiple debug sessions." }, printed);
                 AssertDebugging(host, true);
             }
         }

@@ -3,7 +3,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using DALTAVEX;
 using FxApplication;
-using Microsoft.Win32;
 using Xunit;
 
 namespace FxVstaIntegration.Tests
@@ -15,7 +14,7 @@ namespace FxVstaIntegration.Tests
         {
             new TestHost();
 
-            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\VSTAHost\" + Program.HostId);
+            Program.Unregister();
             FxVstaIntegrationImpl integration = new FxVstaIntegrationImpl();
             integration.SetContext(Program.HostId, "Fx", typeof(Program).Assembly.Location);
             COMException refused = Assert.Throws<COMException>(() => integration.SetupHost(0));

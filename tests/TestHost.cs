@@ -2,10 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using DALTAVEX;
 using FxApplication;
 using Microsoft.CSharp;
@@ -53,37 +50,6 @@ namespace FxVstaIntegration.Tests
             Integration.StopMacroRecording();
         }
 
-        /// <summary>Runs the action, closing the message boxes it shows, as a user would; returns the last one's text.</summary>
-        public static string ClosingMessageBoxes(Action action)
-        {
-            string text = null;
-            bool done = false;
-            FieldInfo message = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            Thread closer = new Thread(() =>
-            {
-                while (!done)
-                {
-                    foreach (Form box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(form => form.GetType() == message.DeclaringType).ToArray())
-                    {
-                        text = (string)message.GetValue(box);
-                        box.BeginInvoke(new Action(box.Close));
-                    }
-                    Thread.Sleep(50);
-                }
-            });
-            closer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                done = true;
-                closer.Join();
-            }
-            return text;
-        }
-
         public void Dispose()
         {
             Integration.Unload();
@@ -95,12 +61,19 @@ namespace FxVstaIntegration.Tests
             if (fresh && Directory.Exists(Home))
                 Directory.Delete(Home, true);
             Program.Register();
+            return Printed(() => Program.Run(new StringReader(script)));
+        }
+
+        /// <summary>What the action printed, the host's message boxes included.</summary>
+        public static string[] Printed(Action action)
+        {
+            Program.WatchMessageBoxes();
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
             Console.SetOut(output);
             try
             {
-                Program.Run(new StringReader(script));
+                action();
             }
             finally
             {

@@ -2,8 +2,13 @@
 // program that, like the real host and its installers, registers itself for VSTA, creates the integration and
 // loads it with its application object, then reads a command line. Running a drawing command prints it.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
 using DALTAVEX;
 using Microsoft.Win32;
 using VstaIde;
@@ -93,12 +98,48 @@ namespace FxApplication
                 host.SetValue("ProjectTemplatesLocation", folder);
         }
 
-        /// <summary>Starts the host: "/noregister" leaves the registry as it is, as when the host was never installed.</summary>
+        /// <summary>What uninstalling the host takes away: its VSTA registration; VSTA itself stays.</summary>
+        public static void Unregister()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\VSTAHostConfig\" + HostId, false);
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\VSTAHost\" + HostId, false);
+        }
+
+        /// <summary>Starts the host, registered; "/unregistered" starts it with its VSTA registration taken away.</summary>
         public static int Main(string[] args)
         {
-            if (Array.IndexOf(args, "/noregister") < 0)
-                Register();
+            Register();
+            if (Array.IndexOf(args, "/unregistered") >= 0)
+                Unregister();
             return Run(Console.In);
+        }
+
+        private static Thread messageBoxWatcher;
+
+        /// <summary>
+        /// The host has no screen to show the integration's message boxes on: each one is printed and closed,
+        /// as its user would close it.
+        /// </summary>
+        public static void WatchMessageBoxes()
+        {
+            if (messageBoxWatcher != null)
+                return;
+            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            HashSet<Form> closed = new HashSet<Form>();
+            messageBoxWatcher = new Thread(() =>
+            {
+                while (true)
+                {
+                    foreach (Form box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(form => form.GetType() == text.DeclaringType && closed.Add(form)).ToArray())
+                    {
+                        Console.WriteLine("Message: " + text.GetValue(box));
+                        box.BeginInvoke(new Action(box.Close));
+                    }
+                    Thread.Sleep(50);
+                }
+            });
+            messageBoxWatcher.IsBackground = true;
+            messageBoxWatcher.Start();
         }
 
         /// <summary>Sets the integration up and loads it, then runs the command line until QUIT or the end of input.</summary>
@@ -115,6 +156,7 @@ namespace FxApplication
                 Console.WriteLine(e.Message);
                 return 1;
             }
+            WatchMessageBoxes();
             HostApplication application = new HostApplication();
             integration.Load((AcadApplication)ComProxy.Wrap(application), HostId);
             Console.WriteLine("FxApplication is ready.");
