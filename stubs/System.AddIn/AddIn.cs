@@ -22,7 +22,7 @@ namespace System.AddIn.Hosting
 {
     using System.AddIn.Pipeline;
 
-    public enum AddInSecurityLevel { Internet, Intranet, FullTrust, Host }
+    public enum AddInSecurityLevel { FullTrust }
 
     public static class AddInStore
     {

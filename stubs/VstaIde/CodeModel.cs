@@ -140,11 +140,10 @@ namespace VstaIde
             get { return elements.Count; }
         }
 
-        /// <summary>The element of that name, or at that index from 1; the IDE refuses any other.</summary>
+        /// <summary>The element of that name; the IDE refuses a name it does not have.</summary>
         public object Item(object index)
         {
-            object element = index is int ? elements.ElementAtOrDefault((int)index - 1)
-                : elements.OfType<IdeCodeElement>().FirstOrDefault(e => e.Name == (string)index);
+            object element = elements.OfType<IdeCodeElement>().FirstOrDefault(e => e.Name == (string)index);
             if (element == null)
                 throw new ArgumentException("The parameter is incorrect.", "index");
             return element;

@@ -201,11 +201,6 @@ namespace VstaIde
             this.projects = projects;
         }
 
-        public int Count
-        {
-            get { return projects.Count; }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return projects.Select(ComProxy.Wrap).ToList().GetEnumerator();
