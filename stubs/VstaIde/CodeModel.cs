@@ -25,8 +25,7 @@ namespace VstaIde
 
         public IdeProjectItem Item(object index)
         {
-            string path = project.Items("Compile").Select(e => Path.Combine(project.Directory, (string)e.Attribute("Include")))
-                .FirstOrDefault(file => Path.GetFileName(file) == (string)index);
+            string path = project.CodeFiles.FirstOrDefault(file => Path.GetFileName(file) == (string)index);
             if (path == null)
                 throw new ArgumentException("The parameter is incorrect.", "index");
             return new IdeProjectItem(path);

@@ -276,15 +276,26 @@ namespace VstaIde
             return document.Descendants().Where(e => e.Name.LocalName == name);
         }
 
+        /// <summary>The project's code files, with their full paths.</summary>
+        internal IEnumerable<string> CodeFiles
+        {
+            get { return Items("Compile").Select(e => Path.Combine(Directory, (string)e.Attribute("Include"))); }
+        }
+
+        private XElement PropertyElement(string name)
+        {
+            return Items("PropertyGroup").Elements().FirstOrDefault(e => e.Name.LocalName == name);
+        }
+
         internal string GetProperty(string name)
         {
-            XElement property = Items("PropertyGroup").Elements().FirstOrDefault(e => e.Name.LocalName == name);
+            XElement property = PropertyElement(name);
             return property == null ? null : property.Value;
         }
 
         internal void SetProperty(string name, string value)
         {
-            XElement property = Items("PropertyGroup").Elements().FirstOrDefault(e => e.Name.LocalName == name);
+            XElement property = PropertyElement(name);
             if (property == null)
                 Items("PropertyGroup").First().Add(property = new XElement(Items("PropertyGroup").First().Name.Namespace + name));
             property.Value = value;
@@ -303,10 +314,9 @@ namespace VstaIde
             System.IO.Directory.CreateDirectory(Path.GetDirectoryName(TargetPath));
             foreach (XElement reference in Items("Reference"))
                 parameters.ReferencedAssemblies.Add(ResolveReference((string)reference.Attribute("Include")));
-            string[] files = Items("Compile").Select(e => Path.Combine(Directory, (string)e.Attribute("Include"))).ToArray();
             CompilerResults results;
             using (CSharpCodeProvider provider = new CSharpCodeProvider())
-                results = provider.CompileAssemblyFromFile(parameters, files);
+                results = provider.CompileAssemblyFromFile(parameters, CodeFiles.ToArray());
             foreach (CompilerError error in results.Errors)
                 Console.WriteLine("[VSTA IDE] " + error);
             if (results.Errors.HasErrors)
