@@ -91,6 +91,11 @@ namespace FxHost
 		/// </summary>
 		private void buttonEdit_Click(object sender, EventArgs e)
 		{
+			if(this.dataGridViewMacros.SelectedRows.Count == 0)
+			{
+				// no row selected
+				return;
+			}
 			// get selected macro name
 			object o = this.dataGridViewMacros.SelectedRows[0].Cells[
 				this.ColumnName.Name].Value;
