@@ -368,9 +368,7 @@ namespace FxHost
 			// get host application
 			object hostApp = entry.GetEntryPointObject();
 			Type hostType = hostApp.GetType();
-			MethodInfo[] methods;
-			methods = hostType.GetMethods();
-			foreach(MethodInfo method in methods)
+			foreach(MethodInfo method in hostType.GetMethods())
 			{
 				// name of declaring type must contain AppAddIn
 				if(method.DeclaringType.Name.Contains("AppAddIn") == false)

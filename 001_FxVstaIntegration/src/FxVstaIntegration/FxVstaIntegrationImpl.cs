@@ -38,12 +38,12 @@ namespace FxVstaIntegration
 
         public void EmitCommands(string[] commands)
         {
-            CodePropertyReferenceExpression appFe = new CodePropertyReferenceExpression(
+            CodePropertyReferenceExpression application = new CodePropertyReferenceExpression(
                     new CodeThisReferenceExpression(), "Application"
                     );
 
             CodePropertyReferenceExpression activeDoc = new CodePropertyReferenceExpression(
-                    appFe, "ActiveDocument"
+                    application, "ActiveDocument"
                     );
 
             foreach (string command in commands)
@@ -51,13 +51,13 @@ namespace FxVstaIntegration
                 if (command.Contains("VSTA") || command.Contains("DOCINIT"))
                     continue;
 
-                CodeMethodInvokeExpression mie = new CodeMethodInvokeExpression(
+                CodeMethodInvokeExpression sendCommand = new CodeMethodInvokeExpression(
                         activeDoc,
                             "SendCommand",
                             new CodePrimitiveExpression(command)
                         );
 
-                FxIntegration.macroRecorder.Write(mie);
+                FxIntegration.macroRecorder.Write(sendCommand);
             }
         }
 

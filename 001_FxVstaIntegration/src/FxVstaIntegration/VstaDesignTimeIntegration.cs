@@ -289,8 +289,8 @@ namespace FxVstaIntegration
 			// set up post-build event to automatically deploy macro addin
 			foreach(Project proj in this.dte.Solution.Projects)
 			{
-				string intFileName = proj.FileName;
-				if(string.Compare(intFileName, MacroProjectFilePath, StringComparison.OrdinalIgnoreCase) == 0)
+				string fileName = proj.FileName;
+				if(string.Compare(fileName, MacroProjectFilePath, StringComparison.OrdinalIgnoreCase) == 0)
 				{
 					this.macroProject = proj;
 
@@ -396,8 +396,7 @@ namespace FxVstaIntegration
 				projItem.FileCodeModel.CodeElements);
 
 			// Generate unique name for new macro.
-			string macroName = VstaDesignTimeIntegration.GenerateMacroName(codeClass);
-			return macroName;
+			return VstaDesignTimeIntegration.GenerateMacroName(codeClass);
 		}
 
 		/// <summary>
